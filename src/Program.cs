@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Text.RegularExpressions;
 
 namespace ConsoleApp_WF
 {
@@ -14,10 +15,10 @@ namespace ConsoleApp_WF
             string applicationLocation = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 
             // Release: Ruta donde se esta ejecutando esta solución "Ruta Prodo Pública"
-            string rutaEjecutable = applicationLocation.Replace("ConsoleApp_WF", "WF_Parametros") + "\\WF_Parametros.exe";
+            string rutaEjecutable = new Regex("ConsoleApp_WF", RegexOptions.RightToLeft).Replace(applicationLocation, "WF_Parametros", 1) + "\\WF_Parametros.exe";
 
             System.Diagnostics.Process proc = new System.Diagnostics.Process();
-            // Replace swaps every "ConsoleApp_WF" in the path, so the target is only found when
+            // Only the last "ConsoleApp_WF" in the path is swapped, so a parent folder of that name stays when
             // the install folder name contains that text.
             proc.StartInfo.FileName = rutaEjecutable;
             proc.StartInfo.Arguments = "UsuarioDemo <PASSWORD_PLACEHOLDER>";

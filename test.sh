@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 dotnet build src -o bin/ConsoleApp_WF -v q
 dotnet build stubs/WF_Parametros -o bin/WF_Parametros -v q
 d=$(mktemp -d)
+trap 'rm -r "$d"' EXIT
 cp -r bin "$d/ConsoleApp_WF"
 n=0
 for b in bin "$d/ConsoleApp_WF"
@@ -16,5 +17,4 @@ then echo "$out"; echo "$n passed, 1 failed"; exit 1
 fi
 n=$((n+1))
 done
-rm -r "$d"
 echo "$n passed, 0 failed"
